@@ -24,7 +24,7 @@ internal unsafe partial class Module1
 	#region  _invalid_parameter_noinfo_noreturn
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcrt.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void _invalid_parameter_noinfo_noreturn();
 
@@ -33,7 +33,7 @@ internal unsafe partial class Module1
 	#region  __ExceptionPtrDestroy
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcrt.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void __ExceptionPtrDestroy(void* p0);
 
@@ -50,7 +50,7 @@ internal unsafe partial class Module1
 	#region  __std_exception_copy
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcrt.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void __std_exception_copy(__std_exception_data* p0, __std_exception_data* p1);
 
@@ -59,7 +59,7 @@ internal unsafe partial class Module1
 	#region  __ExceptionPtrCopy
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcrt.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void __ExceptionPtrCopy(void* p0, void* p1);
 
@@ -84,7 +84,7 @@ internal unsafe partial class Module1
 	#region  __std_exception_destroy
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcrt.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void __std_exception_destroy(__std_exception_data* p0);
 
@@ -93,7 +93,7 @@ internal unsafe partial class Module1
 	#region  dmv
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcrt.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void dmv(sbyte* p0);
 
@@ -102,7 +102,7 @@ internal unsafe partial class Module1
 	#region  memmove
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcrt.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void* memmove(void* p0, void* p1, ulong p2);
 
@@ -111,7 +111,7 @@ internal unsafe partial class Module1
 	#region  SHGetSpecialFolderPathW
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("SHELL32.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern int SHGetSpecialFolderPathW(HWND__* p0, char* p1, int p2, int p3);
 
@@ -120,7 +120,7 @@ internal unsafe partial class Module1
 	#region  __CxxQueryExceptionSize
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcrt.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern int __CxxQueryExceptionSize();
 
@@ -129,7 +129,7 @@ internal unsafe partial class Module1
 	#region  LocalFree
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("KERNEL32.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void* LocalFree(void* p0);
 
@@ -138,7 +138,7 @@ internal unsafe partial class Module1
 	#region  _CxxThrowException
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcrt.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void _CxxThrowException(void* p0, _s__ThrowInfo* p1);
 
@@ -155,7 +155,7 @@ internal unsafe partial class Module1
 	#region  __CxxDetectRethrow
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcrt.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern int __CxxDetectRethrow(void* p0);
 
@@ -164,7 +164,7 @@ internal unsafe partial class Module1
 	#region  __CxxUnregisterExceptionObject
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcrt.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void __CxxUnregisterExceptionObject(void* p0, int p1);
 
@@ -173,7 +173,7 @@ internal unsafe partial class Module1
 	#region  __CxxExceptionFilter
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcrt.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern int __CxxExceptionFilter(void* p0, void* p1, int p2, void* p3);
 
@@ -182,7 +182,7 @@ internal unsafe partial class Module1
 	#region  GetLastError
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("KERNEL32.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern uint GetLastError();
 
@@ -191,7 +191,7 @@ internal unsafe partial class Module1
 	#region  FormatMessageW
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("KERNEL32.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern uint FormatMessageW(uint p0, void* p1, uint p2, uint p3, char* p4, uint p5,
 		sbyte** p6);
@@ -201,7 +201,7 @@ internal unsafe partial class Module1
 	#region  SHGetFolderPathW
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("SHELL32.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern int SHGetFolderPathW(HWND__* p0, int p1, void* p2, uint p3, char* p4);
 
@@ -210,7 +210,7 @@ internal unsafe partial class Module1
 	#region  GetFileAttributesW
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("KERNEL32.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern uint GetFileAttributesW(char* p0);
 
@@ -219,7 +219,7 @@ internal unsafe partial class Module1
 	#region  _wtoi
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcrt.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern int _wtoi(char* p0);
 
@@ -228,7 +228,7 @@ internal unsafe partial class Module1
 	#region  GetTempPathW
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("KERNEL32.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern uint GetTempPathW(uint p0, char* p1);
 
@@ -237,7 +237,7 @@ internal unsafe partial class Module1
 	#region  dmy
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcrt.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void dmy(sbyte* p0);
 
@@ -246,7 +246,7 @@ internal unsafe partial class Module1
 	#region  GetShortPathNameW
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("KERNEL32.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern uint GetShortPathNameW(char* p0, char* p1, uint p2);
 
@@ -255,7 +255,7 @@ internal unsafe partial class Module1
 	#region  __CxxRegisterExceptionObject
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcrt.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern int __CxxRegisterExceptionObject(void* p0, void* p1);
 
@@ -264,7 +264,7 @@ internal unsafe partial class Module1
 	#region  GetUserNameW
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("ADVAPI32.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern int GetUserNameW(char* p0, uint* p1);
 
@@ -273,7 +273,7 @@ internal unsafe partial class Module1
 	#region  _wmkdir
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcrt.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern int _wmkdir(char* p0);
 
@@ -290,7 +290,7 @@ internal unsafe partial class Module1
 	#region  dmz
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern wxFormatString* dmz(wxFormatString* p0, char* p1);
 
@@ -299,7 +299,7 @@ internal unsafe partial class Module1
 	#region  dna
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern char* dna(wxFormatString* p0);
 
@@ -308,7 +308,7 @@ internal unsafe partial class Module1
 	#region  dnb
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern wxString.iterator* dnb(wxString.iterator* p0, wxString.iterator* p1);
 
@@ -317,7 +317,7 @@ internal unsafe partial class Module1
 	#region  dnc
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern wxString.const_iterator* dnc(wxString.const_iterator* p0, wxString.const_iterator* p1);
 
@@ -326,7 +326,7 @@ internal unsafe partial class Module1
 	#region  dnd
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern wxString* dnd(wxString* p0);
 
@@ -335,7 +335,7 @@ internal unsafe partial class Module1
 	#region  dnd
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern wxString* dnd(wxString* p0, wxString* p1);
 
@@ -344,7 +344,7 @@ internal unsafe partial class Module1
 	#region  dnd
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern wxString* dnd(wxString* p0, sbyte* p1);
 
@@ -353,7 +353,7 @@ internal unsafe partial class Module1
 	#region  dnd
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern wxString* dnd(wxString* p0, char* p1);
 
@@ -362,7 +362,7 @@ internal unsafe partial class Module1
 	#region  dne
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern wxString* dne(wxString* p0, wxString* p1);
 
@@ -371,7 +371,7 @@ internal unsafe partial class Module1
 	#region  dne
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern wxString* dne(wxString* p0, char* p1);
 
@@ -380,7 +380,7 @@ internal unsafe partial class Module1
 	#region  dnf
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern ulong dnf(wxString* p0);
 
@@ -389,7 +389,7 @@ internal unsafe partial class Module1
 	#region  dng
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern wxString* dng(wxString* p0, ulong p1, ulong p2);
 
@@ -398,7 +398,7 @@ internal unsafe partial class Module1
 	#region  dnh
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern bool dnh(wxString* p0, wxString* p1);
@@ -408,7 +408,7 @@ internal unsafe partial class Module1
 	#region  dni
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void dni(wxString* p0);
 
@@ -417,7 +417,7 @@ internal unsafe partial class Module1
 	#region  dnj
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void dnj(wxFormatString* p0);
 
@@ -426,7 +426,7 @@ internal unsafe partial class Module1
 	#region  dnk
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcrt.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void** dnk(ulong p0);
 
@@ -435,7 +435,7 @@ internal unsafe partial class Module1
 	#region  dnl
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcrt.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void dnl(void* p0);
 
@@ -444,7 +444,7 @@ internal unsafe partial class Module1
 	#region  dnm
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern uint dnm(wxStringHash* p0, wxString* p1);
 
@@ -453,7 +453,7 @@ internal unsafe partial class Module1
 	#region  dnn
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern wxStringToStringHashMap_wxImplementation_Pair* dnn(wxStringToStringHashMap_wxImplementation_Pair* p0,
 		wxStringToStringHashMap_wxImplementation_Pair* p1);
@@ -463,7 +463,7 @@ internal unsafe partial class Module1
 	#region  dno
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern wxStringToNumHashMap_wxImplementation_Pair* dno(wxStringToNumHashMap_wxImplementation_Pair* p0,
 		wxStringToNumHashMap_wxImplementation_Pair* p1);
@@ -473,7 +473,7 @@ internal unsafe partial class Module1
 	#region  dnp
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern wxMutexLocker* dnp(wxMutexLocker* p0, wxMutex* p1);
 
@@ -482,7 +482,7 @@ internal unsafe partial class Module1
 	#region  dnq
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void dnq(wxMutexLocker* p0);
 
@@ -491,7 +491,7 @@ internal unsafe partial class Module1
 	#region  dnr
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void dnr(wxStringToNumHashMap* p0);
 
@@ -500,7 +500,7 @@ internal unsafe partial class Module1
 	#region  dns
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern wxStringToNumHashMap* dns(wxStringToNumHashMap* p0, wxStringToNumHashMap* p1);
 
@@ -509,7 +509,7 @@ internal unsafe partial class Module1
 	#region  dnt
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern wxStringToStringHashMap* dnt(wxStringToStringHashMap* p0, wxStringToStringHashMap* p1);
 
@@ -518,7 +518,7 @@ internal unsafe partial class Module1
 	#region  dnu
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern wxLogNull* dnu(wxLogNull* p0);
 
@@ -527,7 +527,7 @@ internal unsafe partial class Module1
 	#region  dnv
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void dnv(wxLogNull* p0);
 
@@ -536,7 +536,7 @@ internal unsafe partial class Module1
 	#region  dnw
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern wxShadowObjectMethods_wxImplementation_Pair* dnw(
 		wxShadowObjectMethods_wxImplementation_Pair* p0, wxShadowObjectMethods_wxImplementation_Pair* p1);
@@ -546,7 +546,7 @@ internal unsafe partial class Module1
 	#region  dnx
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern wxShadowObjectFields_wxImplementation_Pair* dnx(
 		wxShadowObjectFields_wxImplementation_Pair* p0, wxShadowObjectFields_wxImplementation_Pair* p1);
@@ -556,7 +556,7 @@ internal unsafe partial class Module1
 	#region  dny
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern wxDateTime* dny(wxDateTime* p0);
 
@@ -565,7 +565,7 @@ internal unsafe partial class Module1
 	#region  dnz
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern long dnz(wxDateTime* p0);
 
@@ -574,7 +574,7 @@ internal unsafe partial class Module1
 	#region  doa
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern wxCursor* doa(wxCursor* p0, wxCursor* p1);
 
@@ -583,7 +583,7 @@ internal unsafe partial class Module1
 	#region  dob
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void dob(wxColour* p0);
 
@@ -592,7 +592,7 @@ internal unsafe partial class Module1
 	#region  doc
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern wxFont* doc(wxFont* p0, wxFont* p1);
 
@@ -601,7 +601,7 @@ internal unsafe partial class Module1
 	#region  dod
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern bool dod(wxRegKey* p0);
@@ -611,7 +611,7 @@ internal unsafe partial class Module1
 	#region  doe
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern bool doe(wxRegKey* p0, wxString* p1, wxString* p2);
@@ -621,7 +621,7 @@ internal unsafe partial class Module1
 	#region  dof
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern wxFileName* dof(wxFileName* p0, wxString* p1, wxPathFormat p2);
 
@@ -630,7 +630,7 @@ internal unsafe partial class Module1
 	#region  dog
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void dog(wxFileName* p0, wxString* p1);
 
@@ -639,7 +639,7 @@ internal unsafe partial class Module1
 	#region  doh
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void doh(wxFileName* p0, wxString* p1);
 
@@ -648,7 +648,7 @@ internal unsafe partial class Module1
 	#region  doi
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void doi(wxFileName* p0);
 
@@ -657,7 +657,7 @@ internal unsafe partial class Module1
 	#region  doj
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern wxColour* doj(wxColour* p0, wxColour* p1);
 
@@ -666,7 +666,7 @@ internal unsafe partial class Module1
 	#region  dok
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern wxMutex* dok(wxMutex* p0, wxMutexType p1);
 
@@ -675,7 +675,7 @@ internal unsafe partial class Module1
 	#region  dol
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void dol(wxMutex* p0);
 
@@ -684,7 +684,7 @@ internal unsafe partial class Module1
 	#region  dom
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern wxTranslations* dom();
 
@@ -693,7 +693,7 @@ internal unsafe partial class Module1
 	#region  don
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern wxString* don(wxTranslations* p0, wxString* p1, wxString* p2, wxString* p3);
 
@@ -702,7 +702,7 @@ internal unsafe partial class Module1
 	#region  doo
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern wxString* doo(wxString* p0);
 
@@ -711,7 +711,7 @@ internal unsafe partial class Module1
 	#region  dop
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern wxRegKey* dop(wxRegKey* p0, wxString* p1, wxRegKey.WOW64ViewMode p2);
 
@@ -720,7 +720,7 @@ internal unsafe partial class Module1
 	#region  doq
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void doq(wxRegKey* p0);
 
@@ -729,7 +729,7 @@ internal unsafe partial class Module1
 	#region  dor
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern bool dor(wxRegKey* p0);
@@ -739,7 +739,7 @@ internal unsafe partial class Module1
 	#region  dos
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern bool dos(wxRegKey* p0, ulong* p1, ulong* p2, ulong* p3, ulong* p4);
@@ -749,7 +749,7 @@ internal unsafe partial class Module1
 	#region  dot
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern bool dot(wxRegKey* p0, wxRegKey.AccessMode p1);
@@ -759,7 +759,7 @@ internal unsafe partial class Module1
 	#region  dou
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern bool dou(wxRegKey* p0, [MarshalAs(UnmanagedType.U1)] bool p1);
@@ -769,7 +769,7 @@ internal unsafe partial class Module1
 	#region  dov
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern bool dov(wxRegKey* p0);
@@ -779,7 +779,7 @@ internal unsafe partial class Module1
 	#region  dow
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern bool dow(wxRegKey* p0, wxString* p1, int p2);
@@ -789,7 +789,7 @@ internal unsafe partial class Module1
 	#region  dow
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern bool dow(wxRegKey* p0, wxString* p1, wxString* p2);
@@ -799,7 +799,7 @@ internal unsafe partial class Module1
 	#region  doe
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern bool doe(wxRegKey* p0, wxString* p1, int* p2);
@@ -809,7 +809,7 @@ internal unsafe partial class Module1
 	#region  dox
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern bool dox(wxRegKey* p0, wxString* p1);
@@ -819,7 +819,7 @@ internal unsafe partial class Module1
 	#region  doy
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern wxFormatString.ArgumentType doy(wxFormatString* p0, uint p1);
 
@@ -828,7 +828,7 @@ internal unsafe partial class Module1
 	#region  free
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcrt.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void free(void* p0);
 
@@ -837,7 +837,7 @@ internal unsafe partial class Module1
 	#region  doz
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern bool doz(wxFileName* p0);
@@ -847,7 +847,7 @@ internal unsafe partial class Module1
 	#region  dpa
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern wxString* dpa(wxFileName* p0, wxString* p1, wxPathFormat p2);
 
@@ -856,7 +856,7 @@ internal unsafe partial class Module1
 	#region  CloseHandle
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("KERNEL32.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern int CloseHandle(void* p0);
 
@@ -865,7 +865,7 @@ internal unsafe partial class Module1
 	#region  dpc
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void dpc(wxFont* p0);
 
@@ -874,7 +874,7 @@ internal unsafe partial class Module1
 	#region  ReleaseMutex
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("KERNEL32.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern int ReleaseMutex(void* p0);
 
@@ -883,7 +883,7 @@ internal unsafe partial class Module1
 	#region  WaitForSingleObject
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("KERNEL32.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern uint WaitForSingleObject(void* p0, uint p1);
 
@@ -892,7 +892,7 @@ internal unsafe partial class Module1
 	#region  dpd
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern wxString* dpd(wxString* p0, wxString* p1, char* p2);
 
@@ -901,7 +901,7 @@ internal unsafe partial class Module1
 	#region  CreateMutexW
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("KERNEL32.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void* CreateMutexW(_SECURITY_ATTRIBUTES* p0, int p1, char* p2);
 
@@ -910,7 +910,7 @@ internal unsafe partial class Module1
 	#region  dpe
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void dpe(wxCursor* p0);
 
@@ -919,7 +919,7 @@ internal unsafe partial class Module1
 	#region  dpf
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern wxPrivate.UntypedBufferData* dpf();
 
@@ -928,7 +928,7 @@ internal unsafe partial class Module1
 	#region  dpg
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcrt.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern uint dpg(uint p0);
 
@@ -937,7 +937,7 @@ internal unsafe partial class Module1
 	#region  wxRemoveFile
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern bool wxRemoveFile(wxString* p0);
@@ -947,7 +947,7 @@ internal unsafe partial class Module1
 	#region  wxOnAssert
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void wxOnAssert(sbyte* p0, int p1, sbyte* p2, sbyte* p3, sbyte* p4);
 
@@ -956,7 +956,7 @@ internal unsafe partial class Module1
 	#region  dpi
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern int dpi(wxString* p0, wxString* p1);
 
@@ -965,7 +965,7 @@ internal unsafe partial class Module1
 	#region  dpj
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern bool dpj(wxString* p0, wxString* p1, wxString* p2);
@@ -975,7 +975,7 @@ internal unsafe partial class Module1
 	#region  dpk
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern bool dpk(wxString* p0, wxString* p1, wxString* p2);
@@ -985,7 +985,7 @@ internal unsafe partial class Module1
 	#region  dpl
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern ulong dpl(wxString* p0, wxString* p1, wxString* p2, [MarshalAs(UnmanagedType.U1)] bool p3);
 
@@ -994,7 +994,7 @@ internal unsafe partial class Module1
 	#region  GetSystemDefaultLangID
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("KERNEL32.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern ushort GetSystemDefaultLangID();
 
@@ -1003,7 +1003,7 @@ internal unsafe partial class Module1
 	#region  towlower
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcrt.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern ushort towlower(ushort p0);
 
@@ -1036,7 +1036,7 @@ internal unsafe partial class Module1
 	#region  WideCharToMultiByte
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("KERNEL32.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern int WideCharToMultiByte(uint p0, uint p1, char* p2, int p3, sbyte* p4, int p5,
 		sbyte* p6, int* p7);
@@ -1046,7 +1046,7 @@ internal unsafe partial class Module1
 	#region  GetModuleHandleW
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("KERNEL32.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern HINSTANCE__* GetModuleHandleW(char* p0);
 
@@ -1055,7 +1055,7 @@ internal unsafe partial class Module1
 	#region  MultiByteToWideChar
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("KERNEL32.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern int MultiByteToWideChar(uint p0, uint p1, sbyte* p2, int p3, char* p4, int p5);
 
@@ -1064,7 +1064,7 @@ internal unsafe partial class Module1
 	#region  GetVersionExW
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("KERNEL32.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern int GetVersionExW(_OSVERSIONINFOW* p0);
 
@@ -1073,7 +1073,7 @@ internal unsafe partial class Module1
 	#region  _putenv
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcrt.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern int _putenv(sbyte* p0);
 
@@ -1082,7 +1082,7 @@ internal unsafe partial class Module1
 	#region  setlocale
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcrt.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern sbyte* setlocale(int p0, sbyte* p1);
 
@@ -1091,7 +1091,7 @@ internal unsafe partial class Module1
 	#region  SetThreadLocale
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("KERNEL32.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern int SetThreadLocale(uint p0);
 
@@ -1100,7 +1100,7 @@ internal unsafe partial class Module1
 	#region  RegCloseKey
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("ADVAPI32.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern int RegCloseKey(HKEY__* p0);
 
@@ -1109,7 +1109,7 @@ internal unsafe partial class Module1
 	#region  wcsstr
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcrt.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern char* wcsstr(char* p0, char* p1);
 
@@ -1118,7 +1118,7 @@ internal unsafe partial class Module1
 	#region  wcschr
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcrt.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern char* wcschr(char* p0, [MarshalAs(UnmanagedType.U2)] char p1);
 
@@ -1127,7 +1127,7 @@ internal unsafe partial class Module1
 	#region  RegCreateKeyExW
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("ADVAPI32.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern int RegCreateKeyExW(HKEY__* p0, char* p1, uint p2, char* p3, uint p4, uint p5,
 		_SECURITY_ATTRIBUTES* p6, HKEY__** p7, uint* p8);
@@ -1137,7 +1137,7 @@ internal unsafe partial class Module1
 	#region  RegSetValueExW
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("ADVAPI32.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern int RegSetValueExW(HKEY__* p0, char* p1, uint p2, uint p3, byte* p4, uint p5);
 
@@ -1146,7 +1146,7 @@ internal unsafe partial class Module1
 	#region  RegEnumValueW
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("ADVAPI32.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern int RegEnumValueW(HKEY__* p0, uint p1, char* p2, uint* p3, uint* p4, uint* p5,
 		byte* p6, uint* p7);
@@ -1156,7 +1156,7 @@ internal unsafe partial class Module1
 	#region  RegQueryValueExW
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("ADVAPI32.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern int RegQueryValueExW(HKEY__* p0, char* p1, uint* p2, uint* p3, byte* p4, uint* p5);
 
@@ -1165,7 +1165,7 @@ internal unsafe partial class Module1
 	#region  dpp
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern wxUniChar* dpp(wxUniChar* p0, sbyte p1);
 
@@ -1174,7 +1174,7 @@ internal unsafe partial class Module1
 	#region  dpq
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern ol* dpq(ol* p0, wxString* p1, wxFormatString* p2, uint p3);
 
@@ -1183,7 +1183,7 @@ internal unsafe partial class Module1
 	#region  dpr
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern bool dpr(wxString* p0);
@@ -1193,7 +1193,7 @@ internal unsafe partial class Module1
 	#region  dps
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern char* dps(wxString* p0);
 
@@ -1202,7 +1202,7 @@ internal unsafe partial class Module1
 	#region  dpt
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern char* dpt(wxString* p0);
 
@@ -1211,7 +1211,7 @@ internal unsafe partial class Module1
 	#region  dpu
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern int dpu(wxString* p0, char* p1, wxString.caseCompare p2);
 
@@ -1220,7 +1220,7 @@ internal unsafe partial class Module1
 	#region  dpv
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern bool dpv(wxString* p0);
@@ -1230,7 +1230,7 @@ internal unsafe partial class Module1
 	#region  dpw
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern bool dpw(wxDateTime* p0);
@@ -1240,7 +1240,7 @@ internal unsafe partial class Module1
 	#region  dpx
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern wxLocale* dpx(wxLocale* p0);
 
@@ -1249,7 +1249,7 @@ internal unsafe partial class Module1
 	#region  dpy
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void dpy(wxString* p0);
 
@@ -1258,7 +1258,7 @@ internal unsafe partial class Module1
 	#region  dof
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern wxFileName* dof(wxFileName* p0);
 
@@ -1267,7 +1267,7 @@ internal unsafe partial class Module1
 	#region  dof
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern wxFileName* dof(wxFileName* p0, wxString* p1, wxString* p2, wxString* p3, wxPathFormat p4);
 
@@ -1276,7 +1276,7 @@ internal unsafe partial class Module1
 	#region  dpz
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern wxFileName* dpz(wxFileName* p0, wxFileName* p1);
 
@@ -1285,7 +1285,7 @@ internal unsafe partial class Module1
 	#region  dqa
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern wxDateTime* dqa(wxFileName* p0, wxDateTime* p1);
 
@@ -1294,7 +1294,7 @@ internal unsafe partial class Module1
 	#region  malloc
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcrt.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void* malloc(ulong p0);
 
@@ -1319,7 +1319,7 @@ internal unsafe partial class Module1
 	#region  dqc
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern bool dqc(wxRegKey* p0, wxString* p1, int* p2);
@@ -1329,7 +1329,7 @@ internal unsafe partial class Module1
 	#region  dqd
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern bool dqd(wxRegKey* p0, wxString* p1, int* p2);
@@ -1339,7 +1339,7 @@ internal unsafe partial class Module1
 	#region  atoi
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcrt.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern int atoi(sbyte* p0);
 
@@ -1348,7 +1348,7 @@ internal unsafe partial class Module1
 	#region  dqe
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern wxString* dqe(wxFileName* p0, wxString* p1);
 
@@ -1357,7 +1357,7 @@ internal unsafe partial class Module1
 	#region  fopen_s
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcrt.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern int fopen_s(_iobuf** p0, sbyte* p1, sbyte* p2);
 
@@ -1366,7 +1366,7 @@ internal unsafe partial class Module1
 	#region  fgets
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcrt.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern sbyte* fgets(sbyte* p0, int p1, _iobuf* p2);
 
@@ -1375,7 +1375,7 @@ internal unsafe partial class Module1
 	#region  dqf
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern bool dqf(wxLocale* p0, int p1, int p2);
@@ -1385,7 +1385,7 @@ internal unsafe partial class Module1
 	#region  dqg
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void dqg(wxLocale* p0);
 
@@ -1394,7 +1394,7 @@ internal unsafe partial class Module1
 	#region  dqh
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcrt.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern int dqh();
 
@@ -1403,7 +1403,7 @@ internal unsafe partial class Module1
 	#region  dqi
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern bool dqi(wxLocale* p0, wxString* p1);
@@ -1413,7 +1413,7 @@ internal unsafe partial class Module1
 	#region  dqj
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern bool dqj(wxLocale* p0, wxString* p1);
@@ -1423,7 +1423,7 @@ internal unsafe partial class Module1
 	#region  dqk
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern wxString* dqk(wxString* p0, int p1);
 
@@ -1432,7 +1432,7 @@ internal unsafe partial class Module1
 	#region  dql
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern wxLanguageInfo* dql(wxString* p0);
 
@@ -1441,7 +1441,7 @@ internal unsafe partial class Module1
 	#region  fclose
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcrt.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern int fclose(_iobuf* p0);
 
@@ -1450,7 +1450,7 @@ internal unsafe partial class Module1
 	#region  dqm
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern char* dqm(ol* p0);
 
@@ -1459,7 +1459,7 @@ internal unsafe partial class Module1
 	#region  dqn
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern wxString* dqn(wxString* p0, wxString* p1, wxUniChar p2, wxString* p3);
 
@@ -1476,7 +1476,7 @@ internal unsafe partial class Module1
 	#region  VirtualQuery
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("KERNEL32.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern ulong VirtualQuery(void* p0, _MEMORY_BASIC_INFORMATION* p1, ulong p2);
 
@@ -1485,7 +1485,7 @@ internal unsafe partial class Module1
 	#region  OpenPrinterW
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("WINSPOOL.DRV", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern int OpenPrinterW(char* p0, void** p1, _PRINTER_DEFAULTSW* p2);
 
@@ -1494,7 +1494,7 @@ internal unsafe partial class Module1
 	#region  UuidCreate
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("RPCRT4.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern int UuidCreate(_GUID* p0);
 
@@ -1503,7 +1503,7 @@ internal unsafe partial class Module1
 	#region  MapViewOfFile
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("KERNEL32.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void* MapViewOfFile(void* p0, uint p1, uint p2, uint p3, ulong p4);
 
@@ -1512,7 +1512,7 @@ internal unsafe partial class Module1
 	#region  CreateFileMappingW
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("KERNEL32.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void* CreateFileMappingW(void* p0, _SECURITY_ATTRIBUTES* p1, uint p2, uint p3,
 		uint p4, char* p5);
@@ -1522,7 +1522,7 @@ internal unsafe partial class Module1
 	#region  GetPrinterW
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("WINSPOOL.DRV", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern int GetPrinterW(void* p0, uint p1, byte* p2, uint p3, uint* p4);
 
@@ -1531,7 +1531,7 @@ internal unsafe partial class Module1
 	#region  DocumentPropertiesW
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("WINSPOOL.DRV", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern int DocumentPropertiesW(HWND__* p0, void* p1, char* p2, _devicemodeW* p3,
 		_devicemodeW* p4, uint p5);
@@ -1541,7 +1541,7 @@ internal unsafe partial class Module1
 	#region  EnumFormsW
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("WINSPOOL.DRV", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern int EnumFormsW(void* p0, uint p1, byte* p2, uint p3, uint* p4, uint* p5);
 
@@ -1550,7 +1550,7 @@ internal unsafe partial class Module1
 	#region  DeleteFormW
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("WINSPOOL.DRV", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern int DeleteFormW(void* p0, char* p1);
 
@@ -1559,7 +1559,7 @@ internal unsafe partial class Module1
 	#region  RpcStringFreeW
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("RPCRT4.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern int RpcStringFreeW(ushort** p0);
 
@@ -1568,7 +1568,7 @@ internal unsafe partial class Module1
 	#region  UnmapViewOfFile
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("KERNEL32.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern int UnmapViewOfFile(void* p0);
 
@@ -1577,7 +1577,7 @@ internal unsafe partial class Module1
 	#region  OpenFileMappingW
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("KERNEL32.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void* OpenFileMappingW(uint p0, int p1, char* p2);
 
@@ -1586,7 +1586,7 @@ internal unsafe partial class Module1
 	#region  AddFormW
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("WINSPOOL.DRV", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern int AddFormW(void* p0, uint p1, byte* p2);
 
@@ -1595,7 +1595,7 @@ internal unsafe partial class Module1
 	#region  ClosePrinter
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("WINSPOOL.DRV", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern int ClosePrinter(void* p0);
 
@@ -1604,7 +1604,7 @@ internal unsafe partial class Module1
 	#region  UuidToStringW
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("RPCRT4.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern int UuidToStringW(_GUID* p0, ushort** p1);
 
@@ -1613,7 +1613,7 @@ internal unsafe partial class Module1
 	#region  DeviceCapabilitiesW
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("WINSPOOL.DRV", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern int DeviceCapabilitiesW(char* p0, char* p1, ushort p2, char* p3,
 		_devicemodeW* p4);
@@ -1623,7 +1623,7 @@ internal unsafe partial class Module1
 	#region  dqo
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern bool dqo(wxString* p0);
@@ -1633,7 +1633,7 @@ internal unsafe partial class Module1
 	#region  dqp
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void* dqp(wxNodeBase* p0);
 
@@ -1642,7 +1642,7 @@ internal unsafe partial class Module1
 	#region  dqq
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern wxListBase* dqq(wxListBase* p0, wxKeyType p1);
 
@@ -1651,7 +1651,7 @@ internal unsafe partial class Module1
 	#region  dqr
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern wxKeyType dqr(wxListBase* p0);
 
@@ -1660,7 +1660,7 @@ internal unsafe partial class Module1
 	#region  dqs
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void dqs(wxListBase* p0, wxListBase* p1);
 
@@ -1693,7 +1693,7 @@ internal unsafe partial class Module1
 	#region  wxInitialize
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern bool wxInitialize();
@@ -1703,7 +1703,7 @@ internal unsafe partial class Module1
 	#region  wxUninitialize
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void wxUninitialize();
 
@@ -1712,7 +1712,7 @@ internal unsafe partial class Module1
 	#region  dqw
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void dqw(wxListBase* p0);
 
@@ -1721,7 +1721,7 @@ internal unsafe partial class Module1
 	#region  dqx
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern wxNodeBase* dqx(wxListBase* p0, wxListKey* p1);
 
@@ -1730,7 +1730,7 @@ internal unsafe partial class Module1
 	#region  dqy
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern wxNodeBase* dqy(wxNodeBase* p0, wxListBase* p1, wxNodeBase* p2, wxNodeBase* p3, void* p4,
 		wxListKey* p5);
@@ -1740,7 +1740,7 @@ internal unsafe partial class Module1
 	#region  dqz
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("wxbase32u.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void dqz(wxNodeBase* p0);
 
@@ -1749,7 +1749,7 @@ internal unsafe partial class Module1
 	#region  __FrameUnwindFilter
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcrt.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern int __FrameUnwindFilter(_EXCEPTION_POINTERS* p0);
 
@@ -1758,7 +1758,7 @@ internal unsafe partial class Module1
 	#region  terminate
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcrt.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void terminate();
 
@@ -1775,7 +1775,7 @@ internal unsafe partial class Module1
 	#region  _cexit
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcrt.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void _cexit();
 
@@ -1784,7 +1784,7 @@ internal unsafe partial class Module1
 	#region  Sleep
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("KERNEL32.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void Sleep(uint p0);
 
@@ -1793,7 +1793,7 @@ internal unsafe partial class Module1
 	#region  abort
 
 	[SuppressUnmanagedCodeSecurity()]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("msvcrt.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void abort();
 

@@ -55,6 +55,18 @@ public partial class RavePrinterExchange : IDisposable
     }
     #endregion
 
+    public RavePrinterInfo GetActivePrinter()
+    {
+        using (RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\ELVENO\\VUE\\ActivePrinter"))
+        {
+            string name = (key == null) ? null : key.GetValue("Name") as string;
+            if (name == null)
+                return null;
+            return new RavePrinterInfo(name, key.GetValue("IPAddr") as string, key.GetValue("PtrID") as string,
+                                       (RavePrinterInfo.PrinterType)(int)key.GetValue("Type", 0));
+        }
+    }
+
     public string GetActivePrinterName()
     {
         string retval = null;

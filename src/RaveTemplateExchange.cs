@@ -6,6 +6,13 @@ public partial class RaveTemplateExchange : IDisposable
 {
     private System.EventHandler m_pHandler;
     private readonly Raveserverobject.RaveConnect m_rConnect;
+
+    public RaveTemplateExchange()
+    {
+        Module1.wxInitialize();
+        m_rConnect = new Raveserverobject.RaveConnect();
+    }
+
     #region IDisposable Members
     private void ReleaseResources()
     {
@@ -21,6 +28,27 @@ public partial class RaveTemplateExchange : IDisposable
 	public List<RaveTemplateObject> RequestTemplateList2()
     {
         return(RequestTemplateListGuts(false));
+    }
+
+    private List<RaveTemplateObject> RequestTemplateListGuts(bool bGreenOnly)
+    {
+        List<RaveTemplateObject> retval = new List<RaveTemplateObject>();
+        string listFile = m_rConnect.GetTemplateList();
+        if (listFile == null)
+            return retval;
+        CVueTemplateParse.TypeOfList filter = bGreenOnly ? CVueTemplateParse.TypeOfList.Green : CVueTemplateParse.TypeOfList.All;
+        // each line: template path, icon name, name, display name, template id, is green, is default template, used count
+        foreach (string line in System.IO.File.ReadAllLines(listFile))
+        {
+            if (line.Length == 0)
+                continue;
+            string[] f = line.Split('\t');
+            int isGreen = Int32.Parse(f[5]);
+            if (Module1.MatchesGreenFilter(isGreen, filter))
+                retval.Add(new RaveTemplateObject(f[0], f[1], f[2], f[3], Int32.Parse(f[4]), isGreen, Int32.Parse(f[6]), Int32.Parse(f[7])));
+        }
+        System.IO.File.Delete(listFile);
+        return retval;
     }
 
 

@@ -902,7 +902,7 @@ namespace Raveserverobject
                     RaveServerObject o = m_ServerObj;
                     if (o != null)
                     {
-                        o.GetTemplateList();
+                        return o.GetTemplateList();
                     }
                 }
                 catch (System.SystemException e)
