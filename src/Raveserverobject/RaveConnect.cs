@@ -54,7 +54,7 @@ namespace Raveserverobject
                     IDictionary tcpServerChannelProps = new Hashtable();
                     BinaryServerFormatterSinkProvider formatter = new BinaryServerFormatterSinkProvider();
                     BinaryClientFormatterSinkProvider cfp = new BinaryClientFormatterSinkProvider();
-                    formatter.TypeFilterLevel = TypeFilterLevel.Full;
+                    formatter.TypeFilterLevel = TypeFilterLevel.Low;
                     tcpServerChannelProps["port"] = 9090;
                     tcpServerChannelProps["rejectRemoteRequests"] = true;
                     tcpServerChannel = new TcpChannel(tcpServerChannelProps, null, formatter);
@@ -200,9 +200,9 @@ namespace Raveserverobject
             {
                 //since no server connection, it means we are running in the server object code itself
                 //so we should spawn a new process to do the printing.
-                Object objId=
-                Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\ELVENO\\VUE").
-                            GetValue("InstallDir");
+                Object objId;
+                using (RegistryKey key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\ELVENO\\VUE"))
+                    objId = key.GetValue("InstallDir");
                 //construct the processstart info arguments.
                 ProcessStartInfo startInfo = new ProcessStartInfo(objId + "\\" + "FieryVUE.exe");
                 startInfo.Arguments = "\"" + EscapeArgument(strInFile) + "\" " + "\"" + EscapeArgument(strSrcDoc) + "\" \"" + "/t" + nTemplateId + "\"";
@@ -231,6 +231,7 @@ namespace Raveserverobject
                 
                 Debug.Print("RaveConnect::AddDocument (Calling Start) startInfo.Arguments{0}", startInfo.Arguments);
                 Process p = Process.Start(startInfo);
+                p.Dispose();
                 retval = 1;
             }
             else
@@ -366,9 +367,9 @@ namespace Raveserverobject
             {
                 //since no server connection, it means we are running in the server object code itself
                 //so we should spawn a new process to do the printing.
-                Object objId = 
-                Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\ELVENO\\VUE").
-                            GetValue("InstallDir");
+                Object objId;
+                using (RegistryKey key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\ELVENO\\VUE"))
+                    objId = key.GetValue("InstallDir");
                 //construct the processstart info arguments.
                 int bitFitInt = 0;
                 if (bFitToOverrideSize == true)
@@ -383,6 +384,7 @@ namespace Raveserverobject
                  startInfo.WorkingDirectory = objId.ToString();
                  startInfo.UseShellExecute = false;
                 Process p = Process.Start(startInfo);
+                p.Dispose();
                 retval = 1;
             }
             else
@@ -470,9 +472,9 @@ namespace Raveserverobject
             {
                 //since no server connection, it means we are running in the server object code itself
                 //so we should spawn a new process to do the printing.
-                Object objId = 
-                Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\ELVENO\\VUE").
-                            GetValue("InstallDir");
+                Object objId;
+                using (RegistryKey key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\ELVENO\\VUE"))
+                    objId = key.GetValue("InstallDir");
 				//construct the processstart info arguments.
                 ProcessStartInfo startInfo = new ProcessStartInfo(objId + "\\" + "FieryVUE.exe" );
                 String swString;
@@ -484,6 +486,7 @@ namespace Raveserverobject
                 startInfo.WorkingDirectory = objId.ToString();
                 startInfo.UseShellExecute = false;
                 Process p = Process.Start(startInfo);
+                p.Dispose();
                 retval = 1;
             }
             else
@@ -590,9 +593,9 @@ namespace Raveserverobject
 
                 //since no server connection, it means we are running in the server object code itself
                 //so we should spawn a new process to do the printing.
-                Object objId = 
-                Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\ELVENO\\VUE").
-                            GetValue("InstallDir");
+                Object objId;
+                using (RegistryKey key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\ELVENO\\VUE"))
+                    objId = key.GetValue("InstallDir");
 				//construct the processstart info arguments.
                 ProcessStartInfo startInfo = new ProcessStartInfo(objId + "\\" + "FieryVUE.exe");
                 startInfo.Arguments = "\"" + EscapeArgument(strInFile) + "\" " + "\"" + EscapeArgument(strSrcDoc) + "\" " + "/p" +
@@ -620,6 +623,7 @@ namespace Raveserverobject
                 startInfo.UseShellExecute = false;
                 Debug.Print("QuickPrintDocument 1: nTemplateId {0}", nTemplateId);
                 Process p = Process.Start(startInfo);
+                p.Dispose();
                 retval = 1;
             }
             else
@@ -771,6 +775,7 @@ namespace Raveserverobject
                             } // if (rvn.CompareTo("TemplateList") == 0)
                         } // if ((rvt == RegistryValueKind.String) || (rvt == RegistryValueKind.ExpandString) || (rvt == RegistryValueKind.MultiString))
                     }
+                    key.Close();
                 }
             }
   
@@ -837,6 +842,7 @@ namespace Raveserverobject
                         }
                     }
                 }
+                key.Close();
             }
             return retval;
         }
@@ -868,9 +874,9 @@ namespace Raveserverobject
                 string OutputFile = System.IO.Path.GetTempPath() + g.ToString() + ".lst";
                 // since no server connection, it means we are running in the server object code itself
                 //so we should spawn a new process to produce the list.
-                Object objId = 
-                Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\ELVENO\\VUE").
-                            GetValue("InstallDir");
+                Object objId;
+                using (RegistryKey key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\ELVENO\\VUE"))
+                    objId = key.GetValue("InstallDir");
 				//construct the processstart info arguments.
                 ProcessStartInfo startInfo = new ProcessStartInfo(objId + "\\" + "FieryVUE.exe" );
                 startInfo.Arguments =  "-i \"" + OutputFile + "\"" ;
@@ -916,9 +922,9 @@ namespace Raveserverobject
         {
             using (Process p = new Process())
             {
-                Object objId = 
-                Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\ELVENO\\VUE").
-                            GetValue("InstallDir");
+                Object objId;
+                using (RegistryKey key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\ELVENO\\VUE"))
+                    objId = key.GetValue("InstallDir");
 
                 Process.Start(objId + "\\" + "FieryVUE.exe");
             }
